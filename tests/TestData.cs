@@ -23,6 +23,8 @@ namespace Authoring.WebRole.Models.Tests
             context.AddToRegimes(regime);
             context.AddToThresholds(threshold);
             Exhibit exhibit = Exhibit.CreateExhibit(Guid.NewGuid(), title, threshold.ID, regime.ID, 1);
+            exhibit.Regime = regime;
+            exhibit.Threshold = threshold;
             context.AddToExhibits(exhibit);
             return exhibit;
         }
