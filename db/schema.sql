@@ -544,6 +544,7 @@ END $$;
 -- Publish: points staging (IsStaging > 0) or production at a live version, the newest when
 -- StagingVersion is null, and dates that version. CZSystemVersion keeps a single row.
 CREATE FUNCTION "Publish"("StagingVersion" int4, "IsStaging" int4) RETURNS void LANGUAGE plpgsql AS $$
+#variable_conflict use_column
 DECLARE
   version int4 := $1;
 BEGIN
@@ -567,6 +568,7 @@ END $$;
 -- RollToVersion: the versions after VersionNumber are marked deleted, and a staging or
 -- production pointer past it comes back to it. Null changes nothing.
 CREATE FUNCTION "RollToVersion"("VersionNumber" int4) RETURNS void LANGUAGE plpgsql AS $$
+#variable_conflict use_column
 BEGIN
   IF $1 IS NULL THEN
     RETURN;
