@@ -50,27 +50,24 @@ namespace PostgresEF4Provider
 
         public override TypeUsage GetEdmType(TypeUsage storeType)
         {
-            PrimitiveType edm = PrimitiveType.GetEdmPrimitiveType(((PrimitiveType)storeType.EdmType).PrimitiveTypeKind);
-            switch (edm.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String: return TypeUsage.CreateStringTypeUsage(edm, true, false);
-                case PrimitiveTypeKind.Decimal: return TypeUsage.CreateDecimalTypeUsage(edm);
-                case PrimitiveTypeKind.DateTime: return TypeUsage.CreateDateTimeTypeUsage(edm, null);
-                case PrimitiveTypeKind.DateTimeOffset: return TypeUsage.CreateDateTimeOffsetTypeUsage(edm, null);
-                default: return TypeUsage.CreateDefaultTypeUsage(edm);
-            }
+            return Usage(PrimitiveType.GetEdmPrimitiveType(((PrimitiveType)storeType.EdmType).PrimitiveTypeKind));
         }
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            PrimitiveType store = StoreTypeNameToStorePrimitiveType[PgSqlGenerator.StoreTypeName(edmType)];
-            switch (store.PrimitiveTypeKind)
+            return Usage(StoreTypeNameToStorePrimitiveType[PgSqlGenerator.StoreTypeName(edmType)]);
+        }
+
+        /// <summary>A type usage without bounds: unicode variable-length strings, unbounded decimals and timestamps.</summary>
+        private static TypeUsage Usage(PrimitiveType type)
+        {
+            switch (type.PrimitiveTypeKind)
             {
-                case PrimitiveTypeKind.String: return TypeUsage.CreateStringTypeUsage(store, true, false);
-                case PrimitiveTypeKind.Decimal: return TypeUsage.CreateDecimalTypeUsage(store);
-                case PrimitiveTypeKind.DateTime: return TypeUsage.CreateDateTimeTypeUsage(store, null);
-                case PrimitiveTypeKind.DateTimeOffset: return TypeUsage.CreateDateTimeOffsetTypeUsage(store, null);
-                default: return TypeUsage.CreateDefaultTypeUsage(store);
+                case PrimitiveTypeKind.String: return TypeUsage.CreateStringTypeUsage(type, true, false);
+                case PrimitiveTypeKind.Decimal: return TypeUsage.CreateDecimalTypeUsage(type);
+                case PrimitiveTypeKind.DateTime: return TypeUsage.CreateDateTimeTypeUsage(type, null);
+                case PrimitiveTypeKind.DateTimeOffset: return TypeUsage.CreateDateTimeOffsetTypeUsage(type, null);
+                default: return TypeUsage.CreateDefaultTypeUsage(type);
             }
         }
 

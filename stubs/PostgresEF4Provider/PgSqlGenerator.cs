@@ -168,7 +168,7 @@ namespace PostgresEF4Provider
                         columns.Add(Quote(property.Name) + " AS " + Quote(name));
                         shape.Fields.Add(new KeyValuePair<string, Node>(property.Name, Node.Leaf(name)));
                     }
-                    return "SELECT " + string.Join(", ", columns) + " FROM " + Quote(Metadata(set, "Schema") ?? "public") + "." + Quote(Metadata(set, "Table") ?? set.Name);
+                    return "SELECT " + string.Join(", ", columns) + " FROM " + Table(set);
                 }
                 case DbExpressionKind.Filter:
                 {
@@ -542,7 +542,11 @@ namespace PostgresEF4Provider
 
         private static string Table(DbExpressionBinding target)
         {
-            EntitySetBase set = ((DbScanExpression)target.Expression).Target;
+            return Table(((DbScanExpression)target.Expression).Target);
+        }
+
+        private static string Table(EntitySetBase set)
+        {
             return Quote(Metadata(set, "Schema") ?? "public") + "." + Quote(Metadata(set, "Table") ?? set.Name);
         }
 
