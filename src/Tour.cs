@@ -21,11 +21,11 @@ namespace Authoring.WebRole.Models {
         /// stop collection starts empty. A null name throws from the Name setter.
         /// </summary>
         public static Tour CreateTour(global::System.Guid id, global::System.String name, global::System.Int32 uniqueID) {
-            Tour product = new Tour();
-            product.ID = id;
-            product.Name = name;
-            product.UniqueID = uniqueID;
-            return product;
+            Tour tour = new Tour();
+            tour.ID = id;
+            tour.Name = name;
+            tour.UniqueID = uniqueID;
+            return tour;
         }
 
         private System.Guid _ID;
